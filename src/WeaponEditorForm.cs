@@ -235,8 +235,9 @@ namespace WindowsApplication1
                 try
                 {
                     // The times are stored in hundredths on the track bars, so 0.75 s becomes 75.
-                    // Setting Value outside Minimum..Maximum throws ArgumentOutOfRangeException.
-                    // Here it is caught only for reloadtime, grenade_speed and explosion_range.
+                    // Setting Value outside Minimum..Maximum throws ArgumentOutOfRangeException
+                    // (plain ArgumentException under Mono), so ArgumentException is caught. Here it
+                    // is caught only for reloadtime, grenade_speed and explosion_range.
                     trackBar1.Value = System.Convert.ToInt32((System.Convert.ToDouble(values[19]) * 100));
                 }
                 catch (System.FormatException)
@@ -254,7 +255,7 @@ namespace WindowsApplication1
                 {
 
                 }
-                catch (System.ArgumentOutOfRangeException)
+                catch (System.ArgumentException)
                 {
                     DialogResult dr = MessageBox.Show("Reload time too high");
                 }
@@ -288,7 +289,7 @@ namespace WindowsApplication1
 
                 }
 
-                catch (System.ArgumentOutOfRangeException)
+                catch (System.ArgumentException)
                 {
                     // The range is widened to twice the file value so it fits. The label shows
                     // value/50 metres. For example, 3000 gives a maximum of 6000 and a label of
@@ -308,7 +309,7 @@ namespace WindowsApplication1
                 {
 
                 }
-                 catch (System.ArgumentOutOfRangeException)
+                 catch (System.ArgumentException)
                 {
                     DialogResult dr = MessageBox.Show("Value too high, max explosion range value is now " + System.Convert.ToString(System.Convert.ToInt32(values[33]) / 50 + "m"));
                     // Same widening as grenade speed. For example, 2500 gives a maximum of 5000
