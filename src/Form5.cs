@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace CoD2we
+{
+    /// <summary>
+    /// Welcome window, shown over the main window each time it opens.
+    /// </summary>
+    public partial class Form5 : Form
+    {
+        public Form5()
+        {
+            InitializeComponent();
+        }
+
+        private void button_close_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
