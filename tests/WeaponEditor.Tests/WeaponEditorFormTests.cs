@@ -11,6 +11,7 @@ namespace WeaponEditor.Tests
     public class WeaponEditorFormTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        private readonly string sample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "test_rifle");
         private readonly string weapon;
         private readonly string infoFile = Path.Combine(Application.StartupPath, "weapons_info", "TestRifle.txt");
         private readonly WeaponEditorForm form = new WeaponEditorForm();
@@ -20,7 +21,7 @@ namespace WeaponEditor.Tests
             UseProgramCulture();
             Directory.CreateDirectory(dir);
             weapon = Path.Combine(dir, "test_rifle");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "test_rifle"), weapon);
+            File.Copy(sample, weapon);
         }
 
         public void Dispose()
@@ -96,7 +97,7 @@ namespace WeaponEditor.Tests
             Assert.Contains(@"\adsGunKickPitchMin\60\adsGunKickPitchMax\90\", copy);
             Assert.Contains(@"\explosionInnerDamage\300\explosionOuterDamage\75\", copy);
             Assert.DoesNotContain("segmentedReload", copy);
-            Assert.Equal(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "test_rifle")), File.ReadAllText(weapon));
+            Assert.Equal(File.ReadAllText(sample), File.ReadAllText(weapon));
         }
     }
 }
