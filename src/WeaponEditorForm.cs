@@ -87,9 +87,9 @@ namespace WindowsApplication1
                  szText = (char)data + szText;
                 
 
-                // The file is split into word tokens, so punctuation is dropped. A decimal like
-                // 0.75 becomes two tokens, "0" and "75".
-                regex = new Regex(@"\w+");
+                // The file is split into word tokens, so punctuation is dropped, but a minus sign
+                // is kept with its token. A decimal like 0.75 becomes two tokens, "0" and "75".
+                regex = new Regex(@"-?\w+");
                 
 
                 matches = regex.Matches(szText);

@@ -53,6 +53,7 @@ namespace WeaponEditor.Tests
             Assert.Contains("displayName = TestRifle;weaponType = projectile;", summary);
             Assert.Contains("fireTime = 0,35;", summary);
             Assert.Contains("segmentedReload = no_data;", summary);
+            Assert.Contains("adsGunKickYawMin = -10;", summary);
 
             Assert.Equal("TestRifle", Field<Label>(form, "text_weapon_name").Text);
             Assert.Equal("rifle", Field<ComboBox>(form, "combo_weapon_weaponclass").Text);
@@ -94,7 +95,7 @@ namespace WeaponEditor.Tests
             Assert.Contains(@"\fireTime\0.05\reloadTime\1.75\rechamberTime\1.20\", copy);
             Assert.Contains(@"\hipSpreadStandMin\2.50\", copy);
             Assert.Contains(@"\hipSpreadMoveAdd\2.50\", copy);
-            Assert.Contains(@"\adsGunKickPitchMin\60\adsGunKickPitchMax\90\", copy);
+            Assert.Contains(@"\adsGunKickPitchMin\60\adsGunKickPitchMax\90\adsGunKickYawMin\-15\", copy);
             Assert.Contains(@"\explosionInnerDamage\300\explosionOuterDamage\75\", copy);
             Assert.DoesNotContain("segmentedReload", copy);
             Assert.Equal(File.ReadAllText(sample), File.ReadAllText(weapon));
