@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace CoD2we
 {
     /// <summary>
-    /// Welcome window, shown over the main window each time it opens.
+    /// Welcome window, shown over the main window when it opens, until a weapon file has been loaded once.
     /// </summary>
     public partial class Form5 : Form
     {

@@ -82,6 +82,7 @@ namespace WindowsApplication1
                 int data = myFile.Read();
                
                 szText = myFile.ReadToEnd();
+                myFile.Close();
 
                
                  szText = (char)data + szText;
@@ -109,7 +110,8 @@ namespace WindowsApplication1
                         {
                             // If the second token after the key is an integer, the value is taken
                             // as two tokens joined by a comma. For example, "0.75" gives values
-                            // "0,75", and the closing token is at yo+3.
+                            // "0,75", and the closing token is at yo+3. The save loop writes the
+                            // comma back as a dot.
                             int nb = int.Parse(System.Convert.ToString(matches[yo + 2]));
                            
                             num = 1;
@@ -145,6 +147,8 @@ namespace WindowsApplication1
                 
                
                 } while(k != search.Length);
+                // The values as loaded; the recoil factor is applied to these on each save.
+                values.CopyTo(safevalue, 0);
 
 
                 // Output goes to a weapon_files folder next to the source file. values.txt is
@@ -236,13 +240,20 @@ namespace WindowsApplication1
                 {
                     // The times are stored in hundredths on the track bars, so 0.75 s becomes 75.
                     // Setting Value outside Minimum..Maximum throws ArgumentOutOfRangeException
-                    // (plain ArgumentException under Mono), so ArgumentException is caught. Here it
-                    // is caught only for reloadtime, grenade_speed and explosion_range.
+                    // (plain ArgumentException under Mono), so ArgumentException is caught. For the
+                    // fire time, rechamber time and zoom the range is widened to the file value, and
+                    // the label at the end of the bar shows it.
                     trackBar1.Value = System.Convert.ToInt32((System.Convert.ToDouble(values[19]) * 100));
                 }
                 catch (System.FormatException)
                 {
 
+                }
+                catch (System.ArgumentException)
+                {
+                    trackBar1.Maximum = System.Convert.ToInt32((System.Convert.ToDouble(values[19]) * 100));
+                    label14.Text = values[19];
+                    trackBar1.Value = trackBar1.Maximum;
                 }
                
                 //reloadtime
@@ -269,6 +280,12 @@ namespace WindowsApplication1
                 {
 
                 }
+                catch (System.ArgumentException)
+                {
+                    rechambertime.Maximum = System.Convert.ToInt32((System.Convert.ToDouble(values[21]) * 100));
+                    label16.Text = values[21];
+                    rechambertime.Value = rechambertime.Maximum;
+                }
                 //weapon zoom
                 try
                 {
@@ -278,6 +295,11 @@ namespace WindowsApplication1
                 catch (System.FormatException)
                 {
 
+                }
+                catch (System.ArgumentException)
+                {
+                    zoom.Maximum = System.Convert.ToInt32((values[30]));
+                    zoom.Value = zoom.Maximum;
                 }
                  //grenade speed
                 try
@@ -358,7 +380,7 @@ namespace WindowsApplication1
             if (values[29] == "no_data") fuse_time.Enabled = false;
             else fuse_time.Enabled = true;
 
-            // Accuracy is enabled by key 28 alone, and on save it sets all of keys 22-28.
+            // Accuracy is enabled by key 28 alone, and on save it sets those of keys 22-28 that the file has.
             if (values[28] == "no_data") accuracy.Enabled = false;
             else accuracy.Enabled = true;
 
@@ -393,8 +415,8 @@ namespace WindowsApplication1
         }
         private void cod_Load(object sender, EventArgs e)
         {
-            // Opens Form5 when this check on info.txt is false.
-            if (!System.IO.Directory.Exists(Application.StartupPath + "/info.txt"))
+            // Opens Form5 until info.txt exists, that is until a weapon file has been loaded once.
+            if (!System.IO.File.Exists(Application.StartupPath + "/info.txt"))
             {
                 CoD2we.Form5 myform5 = new CoD2we.Form5();
                 WeaponEditorForm mycod = new WeaponEditorForm();
@@ -434,14 +456,17 @@ namespace WindowsApplication1
         /// </summary>
         private void update_Click(object sender, EventArgs e)
         {
+            // Nothing is written before a file has been loaded.
+            if (f == null) return;
 
             // Recoil factor in percent. The trackBar2 range is 0-200, and 100 leaves the kick
-            // values unchanged. Each kick value must be an integer for ToInt32. For example, 40 at
-            // a factor of 150 gives "60".
+            // values unchanged. It is applied to the kick values as loaded, so saving twice doesn't
+            // compound it. For example, 40 at a factor of 150 gives "60", and -10 at 125 gives
+            // "-12,5".
             double other_factor = trackBar2.Value;
             for (int k = 37; k != search.Length; k++)
             {
-                if(!(values[k] == "no_data")) values[k] = System.Convert.ToString(System.Convert.ToInt32(values[k])*(other_factor/100));
+                if(!(values[k] == "no_data")) values[k] = System.Convert.ToString(System.Convert.ToDouble(safevalue[k])*(other_factor/100));
             }
             string[] test = new string[]{ text_weapon_name.Text, combo_weapon_weapontype.Text, combo_weapon_weaponclass.Text,
                                           check_twohanded.Text,check_riflebullet.Text,check_armorpiercing.Text,check_semiauto.Text,
@@ -479,9 +504,9 @@ namespace WindowsApplication1
                 {
                 values[34] = text_grenade_damage.Text;
               
-                // Outer explosion damage is derived as floor(inner / 4). For example, 200 gives
-                // "50".
-                values[35] = System.Convert.ToString(System.Math.Floor(System.Convert.ToDouble(text_grenade_damage.Text) / 4));
+                // Outer explosion damage is derived as floor(inner / 4), where the file has it. For
+                // example, 200 gives "50".
+                if (!(values[35] == "no_data")) values[35] = System.Convert.ToString(System.Math.Floor(System.Convert.ToDouble(text_grenade_damage.Text) / 4));
                 
                 }
 
@@ -494,10 +519,10 @@ namespace WindowsApplication1
                  if(!(values[32] == "no_data")) values[32] = System.Convert.ToString(grenade_speed.Value);
                   if(!(values[33] == "no_data")) values[33] = System.Convert.ToString(explosion_range.Value);
 
-                    // Fuse time is rebuilt as the whole part, a dot, then the hundredths. For
-                    // example, 3.5 gives "3.50".
+                    // Fuse time is rebuilt as the whole part, a dot, then the hundredths, rounded
+                    // and padded to two digits. For example, 3.5 gives "3.50" and 3.05 gives "3.05".
                     if (!(values[29] == "no_data")) values[29] = System.Convert.ToString(System.Math.Floor(System.Convert.ToDouble(fuse_time.Text))) + "." +
-                                              System.Convert.ToString((System.Convert.ToDouble(fuse_time.Text) * 100) - (System.Math.Floor(System.Convert.ToDouble(fuse_time.Text)) * 100));
+                                              System.Convert.ToInt32((System.Convert.ToDouble(fuse_time.Text) * 100) - (System.Math.Floor(System.Convert.ToDouble(fuse_time.Text)) * 100)).ToString("00");
 
 
 
@@ -540,9 +565,9 @@ namespace WindowsApplication1
                 {
                     for (int k = 22; k != 29; k++)
                     {
-                        // All seven spread keys (22-28) get the same value, taken from accuracy in
-                        // hundredths. For example, 1000 gives "10.00".
-                        values[k] = System.Convert.ToString(System.Math.Floor(System.Convert.ToDecimal(accuracy.Value / 100))) + "." + (accuracy.Value - System.Convert.ToDecimal(System.Math.Floor(System.Convert.ToDecimal(accuracy.Value / 100) * 100))).ToString("00");
+                        // The spread keys (22-28) that the file has get the same value, taken from
+                        // accuracy in hundredths. For example, 1000 gives "10.00".
+                        if (!(values[k] == "no_data")) values[k] = System.Convert.ToString(System.Math.Floor(System.Convert.ToDecimal(accuracy.Value / 100))) + "." + (accuracy.Value - System.Convert.ToDecimal(System.Math.Floor(System.Convert.ToDecimal(accuracy.Value / 100) * 100))).ToString("00");
 
                     }
                 }
@@ -562,7 +587,8 @@ namespace WindowsApplication1
 
                         string encadrage_g = encadrg[i];
                         string encadrage_d = encadrd[i];
-                        string value = values[i];
+                        // A decimal comma, from the parser or the culture, is written as a dot.
+                        string value = values[i].Replace(",", ".");
                         string pattern;
                         // The pattern matches left key token, lazy middle, right token. Singleline
                         // lets the middle span line breaks. Regex.Replace replaces every such

@@ -47,10 +47,10 @@ namespace CoD2we
                 "- Weapon Type, Weapon Class: weaponType, weaponClass (the name at the top, displayName, is shown only)\r\n" +
                 "- Max ammo, Start Ammo, Clip Size, Bullets/Reload add: maxAmmo, startAmmo, clipSize, reloadAmmoAdd\r\n" +
                 "- Damage, Min damage, Melee damage: damage, minDamage, meleeDamage\r\n" +
-                "- Fire time, Reload Time, Rechamber Time (sliders, in hundredths of a second): fireTime, reloadTime, rechamberTime\r\n" +
-                "- Weapon accuracy: sets all seven hip-spread keys, hipSpreadStandMin, hipSpreadDuckedMin, hipSpreadProneMin, hipSpreadMax, hipSpreadDecayRate, hipSpreadFireAdd and hipSpreadMoveAdd, to one value\r\n" +
+                "- Fire time, Reload Time, Rechamber Time (sliders, in hundredths of a second): fireTime, reloadTime, rechamberTime; Fire time and Rechamber Time widen when the file holds a larger value\r\n" +
+                "- Weapon accuracy: sets the hip-spread keys that the file has, of hipSpreadStandMin, hipSpreadDuckedMin, hipSpreadProneMin, hipSpreadMax, hipSpreadDecayRate, hipSpreadFireAdd and hipSpreadMoveAdd, to one value\r\n" +
                 "- Weapon recoil: scales the kick values (adsGunKick... and adsViewKick...) in percent; the middle, 100, leaves them as they are\r\n" +
-                "- Scope zoom: adsZoomFov\r\n" +
+                "- Scope zoom: adsZoomFov; it widens when the file holds a larger value\r\n" +
                 "- Grenade fuse time: fuseTime\r\n" +
                 "- Grenade thrown at, Explosion range: projectileSpeed, explosionRadius; these sliders widen when the file holds a larger value\r\n" +
                 "- Grenade damage: explosionInnerDamage; explosionOuterDamage is written as a quarter of it\r\n" +

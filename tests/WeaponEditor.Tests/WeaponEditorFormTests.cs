@@ -65,18 +65,26 @@ namespace WeaponEditor.Tests
             Assert.Equal(1000, Field<TrackBar>(form, "grenade_speed").Value);
             Assert.True(Field<TrackBar>(form, "accuracy").Enabled);
             Assert.False(Field<CheckBox>(form, "check_segmented").Enabled);
-            Assert.False(Field<TextBox>(form, "fuse_time").Enabled);
+            Assert.False(Field<CheckBox>(form, "check_cooking").Enabled);
             Assert.Equal("A rifle for tests.", Field<RichTextBox>(form, "weapon_info").Text);
 
             File.Delete(infoFile);
+            // Times and zoom beyond their sliders' range widen the sliders.
+            File.WriteAllText(weapon, File.ReadAllText(sample).Replace(@"fireTime\0.35", @"fireTime\1.5")
+                .Replace(@"rechamberTime\1.2", @"rechamberTime\2.5").Replace(@"adsZoomFov\30", @"adsZoomFov\120"));
             Load();
             Assert.Equal("NO INFORMATION FOR THIS WEAPON", Field<RichTextBox>(form, "weapon_info").Text);
+            Assert.Equal(150, Field<TrackBar>(form, "trackBar1").Value);
+            Assert.Equal(250, Field<TrackBar>(form, "rechambertime").Value);
+            Assert.Equal(120, Field<TrackBar>(form, "zoom").Value);
         }
 
         [Fact]
         public void CreateFileWritesTheEditedCopy()
         {
             form.Show();
+            Field<Button>(form, "update").PerformClick();
+            Assert.False(Directory.Exists(Path.Combine(dir, "weapon_files")));
             Load();
             Field<TextBox>(form, "text_weapon_damage").Text = "120";
             Field<CheckBox>(form, "check_twohanded").Checked = false;
@@ -84,8 +92,10 @@ namespace WeaponEditor.Tests
             Field<TrackBar>(form, "trackBar1").Value = 5;
             Field<TrackBar>(form, "reloadtime").Value = 175;
             Field<TrackBar>(form, "accuracy").Value = 250;
-            Field<TrackBar>(form, "trackBar2").Value = 150;
+            Field<TrackBar>(form, "trackBar2").Value = 125;
             Field<TextBox>(form, "text_grenade_damage").Text = "300";
+            // A second press writes the same copy: the recoil factor doesn't compound.
+            Field<Button>(form, "update").PerformClick();
             Field<Button>(form, "update").PerformClick();
 
             string copy = File.ReadAllText(Path.Combine(dir, "weapon_files", "test_rifle"));
@@ -95,7 +105,11 @@ namespace WeaponEditor.Tests
             Assert.Contains(@"\fireTime\0.05\reloadTime\1.75\rechamberTime\1.20\", copy);
             Assert.Contains(@"\hipSpreadStandMin\2.50\", copy);
             Assert.Contains(@"\hipSpreadMoveAdd\2.50\", copy);
-            Assert.Contains(@"\adsGunKickPitchMin\60\adsGunKickPitchMax\90\adsGunKickYawMin\-15\", copy);
+            Assert.Contains(@"\adsGunKickPitchMin\50\adsGunKickPitchMax\75\adsGunKickYawMin\-12.5\", copy);
+            Assert.Contains(@"\gunMaxPitch\6.5\", copy);
+            Assert.Contains(@"\fuseTime\3.05\", copy);
+            Assert.Contains(@"\fireSound\weap bolt fire", copy);
+            Assert.DoesNotContain("hipSpreadProneMin", copy);
             Assert.Contains(@"\explosionInnerDamage\300\explosionOuterDamage\75\", copy);
             Assert.DoesNotContain("segmentedReload", copy);
             Assert.Equal(File.ReadAllText(sample), File.ReadAllText(weapon));

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using CoD2we;
@@ -16,6 +17,8 @@ namespace WeaponEditor.Tests
         public WindowTests()
         {
             UseProgramCulture();
+            // The welcome window opens until a weapon file has been loaded once.
+            File.Delete(Path.Combine(Application.StartupPath, "info.txt"));
             form.Show();
         }
 
