@@ -415,13 +415,13 @@ namespace WindowsApplication1
         }
         private void cod_Load(object sender, EventArgs e)
         {
-            // Opens Form5 until info.txt exists, that is until a weapon file has been loaded once.
+            // Opens WelcomeForm until info.txt exists, that is until a weapon file has been loaded once.
             if (!System.IO.File.Exists(Application.StartupPath + "/info.txt"))
             {
-                CoD2we.Form5 myform5 = new CoD2we.Form5();
+                CoD2we.WelcomeForm mywelcome = new CoD2we.WelcomeForm();
                 WeaponEditorForm mycod = new WeaponEditorForm();
 
-                myform5.Show();
+                mywelcome.Show();
                 mycod.SendToBack();
             
 
@@ -668,8 +668,8 @@ namespace WindowsApplication1
 
         private void checkForUpdatesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CoD2we.Form4 myform4 = new CoD2we.Form4();
-            myform4.Show();
+            CoD2we.UpdateCheckForm myupdatecheck = new CoD2we.UpdateCheckForm();
+            myupdatecheck.Show();
         }
 
         private void trackBar2_Scroll_1(object sender, EventArgs e)

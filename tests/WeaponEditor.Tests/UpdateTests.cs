@@ -35,7 +35,7 @@ namespace WeaponEditor.Tests
         {
             Field<ToolStripMenuItem>(form, "checkForUpdatesToolStripMenuItem").PerformClick();
             Application.DoEvents();
-            return Field<Label>(Opened<Form4>(), "text_update").Text;
+            return Field<Label>(Opened<UpdateCheckForm>(), "text_update").Text;
         }
 
         [Fact]
@@ -48,7 +48,7 @@ namespace WeaponEditor.Tests
         [Fact]
         public void RunningVersionIsTheNewest()
         {
-            string running = typeof(Form4).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion.Split('+')[0];
+            string running = typeof(UpdateCheckForm).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion.Split('+')[0];
             File.WriteAllText(versionFile, running);
             Assert.Equal("This version (" + running + ") is the newest.", LookForUpdates());
         }

@@ -30,7 +30,7 @@ namespace WeaponEditor.Tests
         [Fact]
         public void WelcomeWindowOpensWithTheMainWindow()
         {
-            Form5 welcome = Opened<Form5>();
+            WelcomeForm welcome = Opened<WelcomeForm>();
             Assert.True(welcome.Visible);
             Assert.Contains("Files > Load", Field<Label>(welcome, "text_welcome").Text);
             Assert.Contains("weapon_files", Field<Label>(welcome, "text_welcome").Text);

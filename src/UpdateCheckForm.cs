@@ -8,9 +8,9 @@ namespace CoD2we
     /// <summary>
     /// Look for updates: compares the newest version named by the update server with this one.
     /// </summary>
-    public partial class Form4 : Form
+    public partial class UpdateCheckForm : Form
     {
-        public Form4()
+        public UpdateCheckForm()
         {
             InitializeComponent();
         }
@@ -19,7 +19,7 @@ namespace CoD2we
         /// Reads one line holding the newest version from the appSettings key updateUrl. The
         /// running version may carry a "+commit" suffix, which is dropped before comparing.
         /// </summary>
-        private void Form4_Load(object sender, EventArgs e)
+        private void UpdateCheckForm_Load(object sender, EventArgs e)
         {
             Version running = new Version(Application.ProductVersion.Split('+')[0]);
             try

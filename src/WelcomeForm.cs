@@ -6,9 +6,9 @@ namespace CoD2we
     /// <summary>
     /// Welcome window, shown over the main window when it opens, until a weapon file has been loaded once.
     /// </summary>
-    public partial class Form5 : Form
+    public partial class WelcomeForm : Form
     {
-        public Form5()
+        public WelcomeForm()
         {
             InitializeComponent();
         }

@@ -1,6 +1,6 @@
 namespace CoD2we
 {
-    partial class Form4
+    partial class WelcomeForm
     {
         /// <summary>
         /// Erforderliche Designervariable.
@@ -28,20 +28,22 @@ namespace CoD2we
         /// </summary>
         private void InitializeComponent()
         {
-            this.text_update = new System.Windows.Forms.Label();
+            this.text_welcome = new System.Windows.Forms.Label();
             this.button_close = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // text_update
+            // text_welcome
             // 
-            this.text_update.Location = new System.Drawing.Point(12, 9);
-            this.text_update.Name = "text_update";
-            this.text_update.Size = new System.Drawing.Size(260, 30);
-            this.text_update.TabIndex = 0;
+            this.text_welcome.Location = new System.Drawing.Point(12, 9);
+            this.text_welcome.Name = "text_welcome";
+            this.text_welcome.Size = new System.Drawing.Size(360, 110);
+            this.text_welcome.TabIndex = 0;
+            this.text_welcome.Text = "Welcome to the weapon editor!\r\n\r\nTo begin, open a weapon file of the game with Files > Load and edit its values.\r\n\r\n" +
+                "CREATE FILE writes the edited copy into the weapon_files folder beside the loaded file. The original file is left untouched.";
             // 
             // button_close
             // 
-            this.button_close.Location = new System.Drawing.Point(197, 45);
+            this.button_close.Location = new System.Drawing.Point(297, 122);
             this.button_close.Name = "button_close";
             this.button_close.Size = new System.Drawing.Size(75, 23);
             this.button_close.TabIndex = 1;
@@ -49,25 +51,24 @@ namespace CoD2we
             this.button_close.UseVisualStyleBackColor = true;
             this.button_close.Click += new System.EventHandler(this.button_close_Click);
             // 
-            // Form4
+            // WelcomeForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(284, 80);
+            this.ClientSize = new System.Drawing.Size(384, 157);
             this.Controls.Add(this.button_close);
-            this.Controls.Add(this.text_update);
+            this.Controls.Add(this.text_welcome);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
-            this.Name = "Form4";
-            this.Text = "Look for updates";
-            this.Load += new System.EventHandler(this.Form4_Load);
+            this.Name = "WelcomeForm";
+            this.Text = "Welcome";
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private System.Windows.Forms.Label text_update;
+        private System.Windows.Forms.Label text_welcome;
         private System.Windows.Forms.Button button_close;
     }
 }
