@@ -64,22 +64,22 @@ namespace WindowsApplication1
             this.check_armorpiercing = new System.Windows.Forms.CheckBox();
             this.check_rechamberatreaload = new System.Windows.Forms.CheckBox();
             this.text_weapon_name = new System.Windows.Forms.Label();
-            this.trackBar1 = new System.Windows.Forms.TrackBar();
+            this.firetime = new System.Windows.Forms.TrackBar();
             this.fire_time = new System.Windows.Forms.Label();
             this.reload_time = new System.Windows.Forms.Label();
             this.reloadtime = new System.Windows.Forms.TrackBar();
             this.rechamber_time = new System.Windows.Forms.Label();
             this.rechambertime = new System.Windows.Forms.TrackBar();
-            this.label14 = new System.Windows.Forms.Label();
+            this.firetime_max = new System.Windows.Forms.Label();
             this.label15 = new System.Windows.Forms.Label();
-            this.label16 = new System.Windows.Forms.Label();
+            this.rechambertime_max = new System.Windows.Forms.Label();
             this.label17 = new System.Windows.Forms.Label();
             this.label18 = new System.Windows.Forms.Label();
             this.label19 = new System.Windows.Forms.Label();
             this.label20 = new System.Windows.Forms.Label();
             this.label21 = new System.Windows.Forms.Label();
             this.weapon_recoil = new System.Windows.Forms.Label();
-            this.trackBar2 = new System.Windows.Forms.TrackBar();
+            this.recoil = new System.Windows.Forms.TrackBar();
             this.fusetime = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
@@ -97,7 +97,7 @@ namespace WindowsApplication1
             this.grenade = new System.Windows.Forms.Label();
             this.grenade_speed = new System.Windows.Forms.TrackBar();
             this.label7 = new System.Windows.Forms.Label();
-            this.label23 = new System.Windows.Forms.Label();
+            this.explosion_range_max = new System.Windows.Forms.Label();
             this.text_explosion_range = new System.Windows.Forms.Label();
             this.explosion_range = new System.Windows.Forms.TrackBar();
             this.text_grenade_damage = new System.Windows.Forms.TextBox();
@@ -106,10 +106,10 @@ namespace WindowsApplication1
             this.check_segmented = new System.Windows.Forms.CheckBox();
             this.segmented = new System.Windows.Forms.Label();
             this.menuStrip1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.trackBar1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.firetime)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.reloadtime)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rechambertime)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.trackBar2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.recoil)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.accuracy)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.zoom)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grenade_speed)).BeginInit();
@@ -473,18 +473,18 @@ namespace WindowsApplication1
             this.text_weapon_name.TabIndex = 55;
             this.text_weapon_name.Text = "WEAPON_NAME";
             // 
-            // trackBar1
+            // firetime
             // 
-            this.trackBar1.Location = new System.Drawing.Point(118, 105);
-            this.trackBar1.Maximum = 100;
-            this.trackBar1.Minimum = 1;
-            this.trackBar1.Name = "trackBar1";
-            this.trackBar1.Size = new System.Drawing.Size(90, 45);
-            this.trackBar1.TabIndex = 56;
-            this.trackBar1.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBar1.Value = 50;
-            this.trackBar1.ValueChanged += new System.EventHandler(this.trackBar1_ValueChanged);
-            this.trackBar1.Scroll += new System.EventHandler(this.trackBar1_Scroll);
+            this.firetime.Location = new System.Drawing.Point(118, 105);
+            this.firetime.Maximum = 100;
+            this.firetime.Minimum = 1;
+            this.firetime.Name = "firetime";
+            this.firetime.Size = new System.Drawing.Size(90, 45);
+            this.firetime.TabIndex = 56;
+            this.firetime.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.firetime.Value = 50;
+            this.firetime.ValueChanged += new System.EventHandler(this.firetime_ValueChanged);
+            this.firetime.Scroll += new System.EventHandler(this.firetime_Scroll);
             // 
             // fire_time
             // 
@@ -514,7 +514,7 @@ namespace WindowsApplication1
             this.reloadtime.TabIndex = 58;
             this.reloadtime.TickStyle = System.Windows.Forms.TickStyle.None;
             this.reloadtime.Value = 250;
-            this.reloadtime.Scroll += new System.EventHandler(this.trackBar2_Scroll);
+            this.reloadtime.Scroll += new System.EventHandler(this.reloadtime_Scroll);
             // 
             // rechamber_time
             // 
@@ -536,14 +536,14 @@ namespace WindowsApplication1
             this.rechambertime.TickStyle = System.Windows.Forms.TickStyle.None;
             this.rechambertime.Value = 100;
             // 
-            // label14
+            // firetime_max
             // 
-            this.label14.AutoSize = true;
-            this.label14.Location = new System.Drawing.Point(203, 109);
-            this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(13, 13);
-            this.label14.TabIndex = 62;
-            this.label14.Text = "1";
+            this.firetime_max.AutoSize = true;
+            this.firetime_max.Location = new System.Drawing.Point(203, 109);
+            this.firetime_max.Name = "firetime_max";
+            this.firetime_max.Size = new System.Drawing.Size(13, 13);
+            this.firetime_max.TabIndex = 62;
+            this.firetime_max.Text = "1";
             // 
             // label15
             // 
@@ -554,14 +554,14 @@ namespace WindowsApplication1
             this.label15.TabIndex = 63;
             this.label15.Text = "5";
             // 
-            // label16
+            // rechambertime_max
             // 
-            this.label16.AutoSize = true;
-            this.label16.Location = new System.Drawing.Point(204, 185);
-            this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(13, 13);
-            this.label16.TabIndex = 64;
-            this.label16.Text = "2";
+            this.rechambertime_max.AutoSize = true;
+            this.rechambertime_max.Location = new System.Drawing.Point(204, 185);
+            this.rechambertime_max.Name = "rechambertime_max";
+            this.rechambertime_max.Size = new System.Drawing.Size(13, 13);
+            this.rechambertime_max.TabIndex = 64;
+            this.rechambertime_max.Text = "2";
             // 
             // label17
             // 
@@ -619,16 +619,16 @@ namespace WindowsApplication1
             this.weapon_recoil.TabIndex = 70;
             this.weapon_recoil.Text = "Weapon recoil:";
             // 
-            // trackBar2
+            // recoil
             // 
-            this.trackBar2.Location = new System.Drawing.Point(118, 216);
-            this.trackBar2.Maximum = 200;
-            this.trackBar2.Name = "trackBar2";
-            this.trackBar2.Size = new System.Drawing.Size(90, 45);
-            this.trackBar2.TabIndex = 69;
-            this.trackBar2.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBar2.Value = 100;
-            this.trackBar2.Scroll += new System.EventHandler(this.trackBar2_Scroll_1);
+            this.recoil.Location = new System.Drawing.Point(118, 216);
+            this.recoil.Maximum = 200;
+            this.recoil.Name = "recoil";
+            this.recoil.Size = new System.Drawing.Size(90, 45);
+            this.recoil.TabIndex = 69;
+            this.recoil.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.recoil.Value = 100;
+            this.recoil.Scroll += new System.EventHandler(this.recoil_Scroll);
             // 
             // fusetime
             // 
@@ -789,14 +789,14 @@ namespace WindowsApplication1
             this.label7.TabIndex = 96;
             this.label7.Text = "0";
             // 
-            // label23
+            // explosion_range_max
             // 
-            this.label23.AutoSize = true;
-            this.label23.Location = new System.Drawing.Point(203, 369);
-            this.label23.Name = "label23";
-            this.label23.Size = new System.Drawing.Size(27, 13);
-            this.label23.TabIndex = 95;
-            this.label23.Text = "20m";
+            this.explosion_range_max.AutoSize = true;
+            this.explosion_range_max.Location = new System.Drawing.Point(203, 369);
+            this.explosion_range_max.Name = "explosion_range_max";
+            this.explosion_range_max.Size = new System.Drawing.Size(27, 13);
+            this.explosion_range_max.TabIndex = 95;
+            this.explosion_range_max.Text = "20m";
             // 
             // text_explosion_range
             // 
@@ -877,7 +877,7 @@ namespace WindowsApplication1
             this.Controls.Add(this.text_grenade_damage);
             this.Controls.Add(this.grenade_damage);
             this.Controls.Add(this.label7);
-            this.Controls.Add(this.label23);
+            this.Controls.Add(this.explosion_range_max);
             this.Controls.Add(this.text_explosion_range);
             this.Controls.Add(this.explosion_range);
             this.Controls.Add(this.label6);
@@ -899,19 +899,19 @@ namespace WindowsApplication1
             this.Controls.Add(this.label20);
             this.Controls.Add(this.label21);
             this.Controls.Add(this.weapon_recoil);
-            this.Controls.Add(this.trackBar2);
+            this.Controls.Add(this.recoil);
             this.Controls.Add(this.label17);
             this.Controls.Add(this.label18);
             this.Controls.Add(this.label19);
-            this.Controls.Add(this.label16);
+            this.Controls.Add(this.rechambertime_max);
             this.Controls.Add(this.label15);
-            this.Controls.Add(this.label14);
+            this.Controls.Add(this.firetime_max);
             this.Controls.Add(this.rechamber_time);
             this.Controls.Add(this.rechambertime);
             this.Controls.Add(this.reload_time);
             this.Controls.Add(this.reloadtime);
             this.Controls.Add(this.fire_time);
-            this.Controls.Add(this.trackBar1);
+            this.Controls.Add(this.firetime);
             this.Controls.Add(this.text_weapon_name);
             this.Controls.Add(this.check_armorpiercing);
             this.Controls.Add(this.check_riflebullet);
@@ -953,10 +953,10 @@ namespace WindowsApplication1
             this.Load += new System.EventHandler(this.cod_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.trackBar1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.firetime)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.reloadtime)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rechambertime)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.trackBar2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.recoil)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.accuracy)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.zoom)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grenade_speed)).EndInit();
@@ -1010,15 +1010,15 @@ namespace WindowsApplication1
         private System.Windows.Forms.CheckBox check_armorpiercing;
         private System.Windows.Forms.CheckBox check_rechamberatreaload;
         private System.Windows.Forms.Label text_weapon_name;
-        private System.Windows.Forms.TrackBar trackBar1;
+        private System.Windows.Forms.TrackBar firetime;
         private System.Windows.Forms.Label fire_time;
         private System.Windows.Forms.Label reload_time;
         private System.Windows.Forms.TrackBar reloadtime;
         private System.Windows.Forms.Label rechamber_time;
         private System.Windows.Forms.TrackBar rechambertime;
-        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label firetime_max;
         private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label rechambertime_max;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Label label19;
@@ -1029,7 +1029,7 @@ namespace WindowsApplication1
         private System.Windows.Forms.Label label20;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.Label weapon_recoil;
-        private System.Windows.Forms.TrackBar trackBar2;
+        private System.Windows.Forms.TrackBar recoil;
         private System.Windows.Forms.Label fusetime;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label8;
@@ -1047,7 +1047,7 @@ namespace WindowsApplication1
         private System.Windows.Forms.Label grenade;
         private System.Windows.Forms.TrackBar grenade_speed;
         private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label explosion_range_max;
         private System.Windows.Forms.Label text_explosion_range;
         private System.Windows.Forms.TrackBar explosion_range;
         private System.Windows.Forms.TextBox text_grenade_damage;

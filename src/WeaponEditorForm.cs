@@ -243,7 +243,7 @@ namespace WindowsApplication1
                     // (plain ArgumentException under Mono), so ArgumentException is caught. For the
                     // fire time, rechamber time and zoom the range is widened to the file value, and
                     // the label at the end of the bar shows it.
-                    trackBar1.Value = System.Convert.ToInt32((System.Convert.ToDouble(values[19]) * 100));
+                    firetime.Value = System.Convert.ToInt32((System.Convert.ToDouble(values[19]) * 100));
                 }
                 catch (System.FormatException)
                 {
@@ -251,9 +251,9 @@ namespace WindowsApplication1
                 }
                 catch (System.ArgumentException)
                 {
-                    trackBar1.Maximum = System.Convert.ToInt32((System.Convert.ToDouble(values[19]) * 100));
-                    label14.Text = values[19];
-                    trackBar1.Value = trackBar1.Maximum;
+                    firetime.Maximum = System.Convert.ToInt32((System.Convert.ToDouble(values[19]) * 100));
+                    firetime_max.Text = values[19];
+                    firetime.Value = firetime.Maximum;
                 }
                
                 //reloadtime
@@ -283,7 +283,7 @@ namespace WindowsApplication1
                 catch (System.ArgumentException)
                 {
                     rechambertime.Maximum = System.Convert.ToInt32((System.Convert.ToDouble(values[21]) * 100));
-                    label16.Text = values[21];
+                    rechambertime_max.Text = values[21];
                     rechambertime.Value = rechambertime.Maximum;
                 }
                 //weapon zoom
@@ -337,7 +337,7 @@ namespace WindowsApplication1
                     // Same widening as grenade speed. For example, 2500 gives a maximum of 5000
                     // and a label of "50m".
                     explosion_range.Maximum = System.Convert.ToInt32(values[33]) * 2;
-                    label23.Text = System.Convert.ToString(System.Convert.ToInt32(values[33]) / 50) + "m";
+                    explosion_range_max.Text = System.Convert.ToString(System.Convert.ToInt32(values[33]) / 50) + "m";
                     explosion_range.Value = System.Convert.ToInt32(values[33]);
                 }
 
@@ -368,8 +368,8 @@ namespace WindowsApplication1
             if (values[31] == "no_data") check_cooking.Enabled = false;
             else check_cooking.Enabled = true;
 
-            if (values[19] == "no_data") trackBar1.Enabled = false;
-            else trackBar1.Enabled = true;
+            if (values[19] == "no_data") firetime.Enabled = false;
+            else firetime.Enabled = true;
 
             if (values[20] == "no_data") reloadtime.Enabled = false;
             else reloadtime.Enabled = true;
@@ -459,11 +459,11 @@ namespace WindowsApplication1
             // Nothing is written before a file has been loaded.
             if (f == null) return;
 
-            // Recoil factor in percent. The trackBar2 range is 0-200, and 100 leaves the kick
+            // Recoil factor in percent. The recoil range is 0-200, and 100 leaves the kick
             // values unchanged. It is applied to the kick values as loaded, so saving twice doesn't
             // compound it. For example, 40 at a factor of 150 gives "60", and -10 at 125 gives
             // "-12,5".
-            double other_factor = trackBar2.Value;
+            double other_factor = recoil.Value;
             for (int k = 37; k != search.Length; k++)
             {
                 if(!(values[k] == "no_data")) values[k] = System.Convert.ToString(System.Convert.ToDouble(safevalue[k])*(other_factor/100));
@@ -530,7 +530,7 @@ namespace WindowsApplication1
                     // The track bar value is in hundredths. Integer division gives the seconds,
                     // and the remainder is padded to two digits. For example, 175 gives "1.75" and
                     // 5 gives "0.05".
-                    if (!(values[19] == "no_data")) values[19] = System.Convert.ToString(System.Math.Floor(System.Convert.ToDecimal(trackBar1.Value / 100))) + "." + (trackBar1.Value - System.Convert.ToDecimal(System.Math.Floor(System.Convert.ToDecimal(trackBar1.Value / 100) * 100))).ToString("00");
+                    if (!(values[19] == "no_data")) values[19] = System.Convert.ToString(System.Math.Floor(System.Convert.ToDecimal(firetime.Value / 100))) + "." + (firetime.Value - System.Convert.ToDecimal(System.Math.Floor(System.Convert.ToDecimal(firetime.Value / 100) * 100))).ToString("00");
                  
 
                     if (!(values[20] == "no_data")) values[20] = System.Convert.ToString(System.Math.Floor(System.Convert.ToDecimal(reloadtime.Value / 100))) + "." + (reloadtime.Value - System.Convert.ToDecimal(System.Math.Floor(System.Convert.ToDecimal(reloadtime.Value / 100) * 100))).ToString("00");
@@ -638,17 +638,17 @@ namespace WindowsApplication1
 
         }
 
-        private void trackBar1_Scroll(object sender, EventArgs e)
+        private void firetime_Scroll(object sender, EventArgs e)
         {
 
         }
 
-        private void trackBar2_Scroll(object sender, EventArgs e)
+        private void reloadtime_Scroll(object sender, EventArgs e)
         {
            
         }
 
-        private void trackBar1_ValueChanged(object sender, EventArgs e)
+        private void firetime_ValueChanged(object sender, EventArgs e)
         {
 
         }
@@ -672,7 +672,7 @@ namespace WindowsApplication1
             myupdatecheck.Show();
         }
 
-        private void trackBar2_Scroll_1(object sender, EventArgs e)
+        private void recoil_Scroll(object sender, EventArgs e)
         {
 
         }

@@ -60,7 +60,7 @@ namespace WeaponEditor.Tests
             Assert.True(Field<CheckBox>(form, "check_twohanded").Checked);
             Assert.False(Field<CheckBox>(form, "check_armorpiercing").Checked);
             Assert.Equal("5", Field<TextBox>(form, "text_weapon_clipsize").Text);
-            Assert.Equal(35, Field<TrackBar>(form, "trackBar1").Value);
+            Assert.Equal(35, Field<TrackBar>(form, "firetime").Value);
             Assert.Equal(150, Field<TrackBar>(form, "reloadtime").Value);
             Assert.Equal(1000, Field<TrackBar>(form, "grenade_speed").Value);
             Assert.True(Field<TrackBar>(form, "accuracy").Enabled);
@@ -74,7 +74,7 @@ namespace WeaponEditor.Tests
                 .Replace(@"rechamberTime\1.2", @"rechamberTime\2.5").Replace(@"adsZoomFov\30", @"adsZoomFov\120"));
             Load();
             Assert.Equal("NO INFORMATION FOR THIS WEAPON", Field<RichTextBox>(form, "weapon_info").Text);
-            Assert.Equal(150, Field<TrackBar>(form, "trackBar1").Value);
+            Assert.Equal(150, Field<TrackBar>(form, "firetime").Value);
             Assert.Equal(250, Field<TrackBar>(form, "rechambertime").Value);
             Assert.Equal(120, Field<TrackBar>(form, "zoom").Value);
         }
@@ -89,10 +89,10 @@ namespace WeaponEditor.Tests
             Field<TextBox>(form, "text_weapon_damage").Text = "120";
             Field<CheckBox>(form, "check_twohanded").Checked = false;
             Field<CheckBox>(form, "check_armorpiercing").Checked = true;
-            Field<TrackBar>(form, "trackBar1").Value = 5;
+            Field<TrackBar>(form, "firetime").Value = 5;
             Field<TrackBar>(form, "reloadtime").Value = 175;
             Field<TrackBar>(form, "accuracy").Value = 250;
-            Field<TrackBar>(form, "trackBar2").Value = 125;
+            Field<TrackBar>(form, "recoil").Value = 125;
             Field<TextBox>(form, "text_grenade_damage").Text = "300";
             // A second press writes the same copy: the recoil factor doesn't compound.
             Field<Button>(form, "update").PerformClick();
