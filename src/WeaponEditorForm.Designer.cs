@@ -969,7 +969,7 @@ namespace WindowsApplication1
         #endregion
         private System.ComponentModel.IContainer components = null;
         private string open = "CoD2 Weapon Editor";
-        private int num;
+        private int is_decimal;
         private System.Text.RegularExpressions.MatchCollection matches;
         private System.Text.RegularExpressions.Regex regex;
         private System.IO.FileInfo f;

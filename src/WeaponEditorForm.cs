@@ -26,14 +26,14 @@ namespace WindowsApplication1
         /// boundary of the regex that rewrites the value on save. These arrays are longer than
         /// search, but only the first search.Length entries are used.
         /// </summary>
-        private string[] encadrg = new string[] { " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ",
+        private string[] left_token = new string[] { " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ",
                                                 " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " "
                                                 ," "," "," "," ", " ", " ", " ", " ", " ", " ", " ", " ", " " };
         /// <summary>
         /// Token found just after each value, which becomes the right boundary of the rewrite
         /// regex.
         /// </summary>
-        private string[] encadrd = new string[] { " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ",
+        private string[] right_token = new string[] { " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ",
                                                 " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " ", " "
                                                 ," "," "," "," ", " ", " ", " ", " ", " ", " ", " ", " ", " " };
         /// <summary>
@@ -100,38 +100,38 @@ namespace WindowsApplication1
                 {
                     // The scan runs past the last token when a key is absent. The matches indexer
                     // then throws ArgumentOutOfRangeException, which records "no_data".
-                    int yo = 0;
+                    int key_index = 0;
                     //----------------------------------
                     try
                     {
-                        for(;System.Convert.ToString(matches[yo]) != search[k];yo++){}
+                        for(;System.Convert.ToString(matches[key_index]) != search[k];key_index++){}
 
                         try
                         {
                             // If the second token after the key is an integer, the value is taken
                             // as two tokens joined by a comma. For example, "0.75" gives values
-                            // "0,75", and the closing token is at yo+3. The save loop writes the
-                            // comma back as a dot.
-                            int nb = int.Parse(System.Convert.ToString(matches[yo + 2]));
+                            // "0,75", and the closing token is at key_index+3. The save loop
+                            // writes the comma back as a dot.
+                            int nb = int.Parse(System.Convert.ToString(matches[key_index + 2]));
                            
-                            num = 1;
+                            is_decimal = 1;
                         }
                         catch (FormatException)
                         {
-                            num = 0;
+                            is_decimal = 0;
                         }
-                        if (num == 1)
+                        if (is_decimal == 1)
                         {
                             
-                        values[k] = System.Convert.ToString(matches[yo + 1]) + "," + System.Convert.ToString(matches[yo + 2]);
-                        encadrd[k] = System.Convert.ToString(matches[yo + 3]);
-                        encadrg[k] = System.Convert.ToString(matches[yo]);
+                        values[k] = System.Convert.ToString(matches[key_index + 1]) + "," + System.Convert.ToString(matches[key_index + 2]);
+                        right_token[k] = System.Convert.ToString(matches[key_index + 3]);
+                        left_token[k] = System.Convert.ToString(matches[key_index]);
                         }
                         else
                         {
-                            values[k] = System.Convert.ToString(matches[yo + 1]);
-                            encadrd[k] = System.Convert.ToString(matches[yo + 2]);
-                            encadrg[k] = System.Convert.ToString(matches[yo]);
+                            values[k] = System.Convert.ToString(matches[key_index + 1]);
+                            right_token[k] = System.Convert.ToString(matches[key_index + 2]);
+                            left_token[k] = System.Convert.ToString(matches[key_index]);
                         }
                         k++;
                        
@@ -463,10 +463,10 @@ namespace WindowsApplication1
             // values unchanged. It is applied to the kick values as loaded, so saving twice doesn't
             // compound it. For example, 40 at a factor of 150 gives "60", and -10 at 125 gives
             // "-12,5".
-            double other_factor = recoil.Value;
+            double recoil_factor = recoil.Value;
             for (int k = 37; k != search.Length; k++)
             {
-                if(!(values[k] == "no_data")) values[k] = System.Convert.ToString(System.Convert.ToDouble(safevalue[k])*(other_factor/100));
+                if(!(values[k] == "no_data")) values[k] = System.Convert.ToString(System.Convert.ToDouble(safevalue[k])*(recoil_factor/100));
             }
             string[] test = new string[]{ text_weapon_name.Text, combo_weapon_weapontype.Text, combo_weapon_weaponclass.Text,
                                           check_twohanded.Text,check_riflebullet.Text,check_armorpiercing.Text,check_semiauto.Text,
@@ -585,8 +585,8 @@ namespace WindowsApplication1
                     if (!(values[i] == "no_data"))
                     {
 
-                        string encadrage_g = encadrg[i];
-                        string encadrage_d = encadrd[i];
+                        string encadrage_g = left_token[i];
+                        string encadrage_d = right_token[i];
                         // A decimal comma, from the parser or the culture, is written as a dot.
                         string value = values[i].Replace(",", ".");
                         string pattern;
@@ -595,18 +595,18 @@ namespace WindowsApplication1
                         // match in the text.
                         pattern = string.Format(@"({0})(.*?)({1})", encadrage_g, encadrage_d);
 
-                        Regex other = new Regex(pattern, RegexOptions.Singleline);
+                        Regex rewrite = new Regex(pattern, RegexOptions.Singleline);
                         try
                         {
                             // The new value is written between backslashes, and the two boundary
                             // tokens are kept.
-                            string testo = other.Replace(szText, "$1" + @"\" + value + @"\" + "$3");
+                            string edited = rewrite.Replace(szText, "$1" + @"\" + value + @"\" + "$3");
 
                             // The output file is rewritten on each key. szText carries the edits
                             // forward, so later keys are replaced in the already-edited text.
                             System.IO.StreamWriter myFile = new System.IO.StreamWriter(f.DirectoryName + "/weapon_files/" + f.Name);
-                            myFile.Write(testo);
-                            szText = testo;
+                            myFile.Write(edited);
+                            szText = edited;
 
                             myFile.Close();
                         }
