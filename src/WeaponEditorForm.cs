@@ -112,7 +112,7 @@ namespace WindowsApplication1
                             // as two tokens joined by a comma. For example, "0.75" gives values
                             // "0,75", and the closing token is at key_index+3. The save loop
                             // writes the comma back as a dot.
-                            int nb = int.Parse(System.Convert.ToString(matches[key_index + 2]));
+                            int.Parse(System.Convert.ToString(matches[key_index + 2]));
                            
                             is_decimal = 1;
                         }
@@ -268,7 +268,7 @@ namespace WindowsApplication1
                 }
                 catch (System.ArgumentException)
                 {
-                    DialogResult dr = MessageBox.Show("Reload time too high");
+                    MessageBox.Show("Reload time too high");
                 }
                 //rechambertime
 
@@ -316,7 +316,7 @@ namespace WindowsApplication1
                     // The range is widened to twice the file value so it fits. The label shows
                     // value/50 metres. For example, 3000 gives a maximum of 6000 and a label of
                     // "60m".
-                    DialogResult dr = MessageBox.Show("Value too high, grenade max thrown value is now " + System.Convert.ToString(System.Convert.ToInt32(values[32]) / 50 + "m"));
+                    MessageBox.Show("Value too high, grenade max thrown value is now " + System.Convert.ToInt32(values[32]) / 50 + "m");
                     grenade_speed.Maximum = System.Convert.ToInt32(values[32]) * 2;
                     text_grenade.Text = System.Convert.ToString(System.Convert.ToInt32(values[32]) / 50) + "m";
                     grenade_speed.Value = System.Convert.ToInt32(values[32]);
@@ -333,7 +333,7 @@ namespace WindowsApplication1
                 }
                  catch (System.ArgumentException)
                 {
-                    DialogResult dr = MessageBox.Show("Value too high, max explosion range value is now " + System.Convert.ToString(System.Convert.ToInt32(values[33]) / 50 + "m"));
+                    MessageBox.Show("Value too high, max explosion range value is now " + System.Convert.ToInt32(values[33]) / 50 + "m");
                     // Same widening as grenade speed. For example, 2500 gives a maximum of 5000
                     // and a label of "50m".
                     explosion_range.Maximum = System.Convert.ToInt32(values[33]) * 2;
@@ -419,10 +419,8 @@ namespace WindowsApplication1
             if (!System.IO.File.Exists(Application.StartupPath + "/info.txt"))
             {
                 CoD2we.WelcomeForm mywelcome = new CoD2we.WelcomeForm();
-                WeaponEditorForm mycod = new WeaponEditorForm();
 
                 mywelcome.Show();
-                mycod.SendToBack();
             
 
 
@@ -468,11 +466,6 @@ namespace WindowsApplication1
             {
                 if(!(values[k] == "no_data")) values[k] = System.Convert.ToString(System.Convert.ToDouble(safevalue[k])*(recoil_factor/100));
             }
-            string[] test = new string[]{ text_weapon_name.Text, combo_weapon_weapontype.Text, combo_weapon_weaponclass.Text,
-                                          check_twohanded.Text,check_riflebullet.Text,check_armorpiercing.Text,check_semiauto.Text,
-                                          check_boltaction.Text,check_rechamberatreaload.Text,
-                                          text_weapon_maxammo.Text,text_weapon_startammo.Text,text_weapon_clipsize.Text,text_weapon_reloadadd.Text,
-                                          text_weapon_damage.Text,text_weapon_mindamage.Text,text_weapon_meleedamage.Text};
 
 
                 if (!(values[1] == "no_data")) values[1] = combo_weapon_weapontype.Text;
@@ -539,7 +532,6 @@ namespace WindowsApplication1
                   
                     if (!(values[21] == "no_data")) values[21] = System.Convert.ToString(System.Math.Floor(System.Convert.ToDecimal(rechambertime.Value / 100))) + "." + (rechambertime.Value - System.Convert.ToDecimal(System.Math.Floor(System.Convert.ToDecimal(rechambertime.Value / 100) * 100))).ToString("00");
                   
-                    if (!(values[21] == "no_data")) values[21] = System.Convert.ToString(System.Math.Floor(System.Convert.ToDecimal(rechambertime.Value/100))) + "." + (rechambertime.Value - System.Convert.ToDecimal(System.Math.Floor(System.Convert.ToDecimal(rechambertime.Value / 100) * 100))).ToString("00");
                   
 
                 for (int k = 3; k != 9; k++)
@@ -585,15 +577,13 @@ namespace WindowsApplication1
                     if (!(values[i] == "no_data"))
                     {
 
-                        string encadrage_g = left_token[i];
-                        string encadrage_d = right_token[i];
                         // A decimal comma, from the parser or the culture, is written as a dot.
                         string value = values[i].Replace(",", ".");
                         string pattern;
                         // The pattern matches left key token, lazy middle, right token. Singleline
                         // lets the middle span line breaks. Regex.Replace replaces every such
                         // match in the text.
-                        pattern = string.Format(@"({0})(.*?)({1})", encadrage_g, encadrage_d);
+                        pattern = string.Format(@"({0})(.*?)({1})", left_token[i], right_token[i]);
 
                         Regex rewrite = new Regex(pattern, RegexOptions.Singleline);
                         try
